@@ -140,4 +140,19 @@ namespace BatteryGuard.My
             }
         }
     }
+
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::BatteryGuard.My.MySettings Settings
+        {
+            get
+            {
+                return global::BatteryGuard.My.MySettings.Default;
+            }
+        }
+    }
 }
