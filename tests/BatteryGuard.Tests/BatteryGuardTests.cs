@@ -14,7 +14,6 @@ namespace BatteryGuard.Tests
 
         public BatteryGuardTests()
         {
-            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
             Environment.SetEnvironmentVariable("BATTERYGUARD_BATTERY", BatteryFile);
             SetBattery("50 Online");
             var settings = MySettings.Default;
