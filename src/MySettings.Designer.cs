@@ -27,9 +27,8 @@ namespace BatteryGuard.My
             {
                 if (!addedHandler)
                 {
-                    var tmp = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(tmp);
-                    lock (tmp)
+                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
@@ -43,7 +42,7 @@ namespace BatteryGuard.My
             }
         }
 
-        private static object addedHandlerLockObject = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute(@"20")]
@@ -51,7 +50,7 @@ namespace BatteryGuard.My
         {
             get
             {
-                return global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger((this)["MinBat"]);
+                return global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this["MinBat"]);
             }
 
             set
@@ -67,7 +66,7 @@ namespace BatteryGuard.My
         {
             get
             {
-                return global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger((this)["MaxBat"]);
+                return global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this["MaxBat"]);
             }
 
             set
@@ -83,7 +82,7 @@ namespace BatteryGuard.My
         {
             get
             {
-                return global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger((this)["NotifyType"]);
+                return global::Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this["NotifyType"]);
             }
 
             set
