@@ -47,7 +47,7 @@ namespace BatteryGuard.My
                 [global::System.Diagnostics.DebuggerHidden()]
                 set
                 {
-                    if ((object)value == (object)m_Form1)
+                    if (value == m_Form1)
                         return;
                     if (value is object)
                         throw new global::System.ArgumentException("Property can only be set to Nothing");
@@ -72,7 +72,7 @@ namespace BatteryGuard.My
                 {
                     if (m_FormBeingCreated is object)
                     {
-                        if (m_FormBeingCreated.ContainsKey(typeof(T)) == true)
+                        if (m_FormBeingCreated.ContainsKey(typeof(T)))
                         {
                             throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
